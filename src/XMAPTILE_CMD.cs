@@ -1,0 +1,33 @@
+namespace MGInit
+{
+	public enum XMAPTILE_CMD
+	{
+		/// <summary>
+		/// Values are implicit, 0 to 22 in order. Adding or moving a member renumbers every command
+		/// after it.
+		/// </summary>
+		FIND_TILE,
+		DEL_TILE,
+		PROPERTIE,
+		REQ_LINKED_MAP,
+		REQ_SET_LAYOUT_LINKED_MAP,
+		SELECT_XSCREEN,
+		TILE_BILLBOARD,
+		GET_UNIT_OBJECT,
+		GET_TILEINFO,
+		IS_ON_TILE,
+		REQ_MEDIA_OPEN,
+		REQ_INSTANT_VIEW,
+		REQ_SET_EVENT_LINK_ICON,
+		REQ_SET_EVENT_All_LINK_ICON,
+		REQ_USER_ICON_NAME_CHANGE,
+		REQ_INSTANT_PLAYER,
+		GET_GPS_POS,
+		REQ_SHOW_MESSAGE,
+		REQ_LOAD_MINIMAP,
+		REQ_CLOSE_MINIMAP,
+		REQ_GET_TILERECT,
+		NOTIFY_PTZAREA,
+		NOTIFY_PTZAREA_SET_POS
+	}
+}
