@@ -1,0 +1,33 @@
+namespace MGInit
+{
+	public enum LANGUAGE_TYPE
+	{
+		NONE = 0,
+		ENGLISH = 1,
+		KOREAN = 2,
+		CHINESE = 3,
+		CROATIAN = 4,
+		CZECH = 5,
+		DANISH = 6,
+		FRENCH = 7,
+		GERMAN = 8,
+		GREEK = 9,
+		HUNGARIAN = 10,
+		ITALIAN = 11,
+		JAPANESE = 12,
+		POLISH = 13,
+		PORTUGUESE = 14,
+		ROMANIAN = 15,
+		RUSSIAN = 16,
+		SERBIAN = 17,
+		SPANISH = 18,
+		SWEDISH = 19,
+		TURKISH = 20,
+		DUTCH = 21,
+		NORWEGIAN = 22,
+		FINNISH = 23,
+		BULGARIAN = 24,
+		TAIWANESE = 25,
+		THAI = 26
+	}
+}

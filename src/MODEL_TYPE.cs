@@ -1,0 +1,16 @@
+namespace MGInit
+{
+	public enum MODEL_TYPE
+	{
+		NONE = 0,
+		CONSOLE = 1,
+		UPDATER = 2,
+		SERVICE_MANAGER = 3,
+		CONFIG_MANAGER = 4,
+		SCHEDULE_BACKUP = 5,
+		SVM_VMM = 6,
+		SVM_VMD = 7,
+		HEALTH_CHECKER = 8,
+		MEDIA_GATEWAY = 9
+	}
+}
