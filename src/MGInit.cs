@@ -318,14 +318,14 @@ namespace MGInit
         /// <summary>
         /// Returns the ticks elapsed from nPre to nCur and treats nCur &lt; nPre as one wrap of the
         /// 32-bit counter. For example, nPre = 0xFFFFFFF0 and nCur = 0x10 give (0xFFFFFFFF -
-        /// 0xFFFFFFF0) + 0x10 = 0x1F. A true wrap of 0x20 ticks comes out one less, because
+        /// 0xFFFFFFF0) + 0x10 + 1 = 0x20. The + 1 counts the step from MaxValue to 0, because
         /// MaxValue is 2^32 - 1 and not 2^32.
         /// </summary>
         public static UInt32 GetTickDiff(uint nPre, uint nCur)
         {
           if (nCur < nPre)
           {
-	          return ((UInt32.MaxValue - nPre) + nCur);
+	          return ((UInt32.MaxValue - nPre) + nCur + 1);
           }
           else
           {
