@@ -4,6 +4,7 @@
  * MGInit.dll.config maps kernel32.dll to this library (libkernel32.so) under Mono.
  */
 #include <ctype.h>
+#include <fnmatch.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -160,7 +161,7 @@ int64_t WritePrivateProfileString(const char *section, const char *key, const ch
 	const char *line, *line_end, *section_end;
 	const char *head_end, *tail;
 	FILE *f = fopen(p, "wb");
-	int ok = f != NULL;
+	int ok = 0;
 	free(p);
 	if (f)
 	{
@@ -199,8 +200,7 @@ void GetNativeSystemInfo(SYSTEM_INFO *info)
 	{
 		if (strcmp(name.machine, "x86_64") == 0)
 			info->wProcessorArchitecture = 9;
-		else if (strlen(name.machine) == 4 && name.machine[0] == 'i' && name.machine[1] >= '3'
-			&& name.machine[1] <= '6' && strcmp(name.machine + 2, "86") == 0)
+		else if (fnmatch("i[3-6]86", name.machine, 0) == 0)
 			info->wProcessorArchitecture = 0;
 		else if (strcmp(name.machine, "ia64") == 0)
 			info->wProcessorArchitecture = 6;
