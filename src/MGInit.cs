@@ -38,7 +38,7 @@ namespace MGInit
 		// ListView message
 		public const Int32	LVM_FIRST	= 0x1000;
 		public const Int32	LVM_SCROLL = (LVM_FIRST + 20);
-        public const Int32	LVM_SETITEM	= (LVM_FIRST + 12);
+        public const Int32	LVM_SETITEM	= (LVM_FIRST + 6);
         public const Int32 LVM_GETITEM = (LVM_FIRST + 5);
         public const Int32 LVIF_TEXT        = 0x0001;
         public const Int32 LVIF_IMAGE       = 0x0002;
