@@ -312,7 +312,7 @@ namespace MGInit
 
 		public static extern void GetNativeSystemInfo(ref SYSTEM_INFO lpSystemInfo);
 
-		[DllImport("kernel32.dll", CallingConvention = CallingConvention.Cdecl)]
+		[DllImport("kernel32.dll")]
 		public static extern bool Wow64EnableWow64FsRedirection(bool Wow64FsEnableRedirection);
         
         /// <summary>
