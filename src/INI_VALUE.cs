@@ -20,7 +20,7 @@ namespace MGInit
 
         // Return Value : If the function successfully copies the string to the initialization file, then the return value is nonzero. If the function fails, or if it flushes the cached version of the most recently accessed initialization file, the return value is zero.
         [DllImport("kernel32.dll")]
-        private static extern long WritePrivateProfileString(string section, string key, string val, string path);
+        private static extern int WritePrivateProfileString(string section, string key, string val, string path);
         
         /// <summary>
         /// In every flag below, only an exact "Y" (after trimming) gives true. "y", "Yes", "1" or a

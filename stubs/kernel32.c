@@ -154,7 +154,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
 	return n;
 }
 
-int64_t WritePrivateProfileString(const char *section, const char *key, const char *value,
+int WritePrivateProfileString(const char *section, const char *key, const char *value,
 	const char *path)
 {
 	char *text = read_file(path), *p = unix_path(path);
