@@ -27,11 +27,7 @@ namespace MGInit
 		
 		public const Int32 WM_LBUTTONDBLCLK = 0x0203;
 
-        /// <summary>
-        /// Same value as LVM_FIRST + 54, written out because LVM_FIRST is declared further down in
-        /// this region.
-        /// </summary>
-        public const Int32 LVM_SETEXTENDEDLISTVIEWSTYLE = 0x1000 + 54;  //LVM_FIRST + 54
+        public const Int32 LVM_SETEXTENDEDLISTVIEWSTYLE = LVM_FIRST + 54;
 
         public const Int32 LVS_EX_SUBITEMIMAGES = 0x0002;
 
