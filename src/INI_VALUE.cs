@@ -347,10 +347,9 @@ namespace MGInit
                 string fileKey = CommUtil.GetInstPathRegValue() + "\\" + "config.ini";
                 // The buffer holds 2000 characters, and the API truncates a longer value to fit.
                 StringBuilder value = new StringBuilder(2000);
-                int size = 0;
                 try
                 {
-                    size = GetPrivateProfileString(GetModelSection(), strKey, "", value, value.Capacity, fileKey);
+                    GetPrivateProfileString(GetModelSection(), strKey, "", value, value.Capacity, fileKey);
                 }
                 catch (Exception ex)
                 {
@@ -378,10 +377,9 @@ namespace MGInit
             {
                 string fileKey = CommUtil.GetInstPathRegValue() + "\\" + "config.ini";
                 StringBuilder value = new StringBuilder(2000);
-                int size = 0;
                 try
                 {
-                    size = GetPrivateProfileString(strSection, strKey, "", value, value.Capacity, fileKey);
+                    GetPrivateProfileString(strSection, strKey, "", value, value.Capacity, fileKey);
                 }
                 catch (Exception ex)
                 {
