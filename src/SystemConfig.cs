@@ -29,7 +29,7 @@ namespace MGInit
         /// Example: "abc" with a default of 5 gives 0.
         /// </summary>
         public static int GetValue(string strKey, int nDefault)
-                {
+        {
             int nRet = 0;
 
             try
@@ -47,9 +47,9 @@ namespace MGInit
             }
 
             return nRet;
-                }
+        }
 
-                public static long SetValue(string strKey, string value)
+        public static long SetValue(string strKey, string value)
         {
             return INI_VALUE.SetIniValue(strKey, value);
         }
